@@ -37,7 +37,7 @@ namespace preqvwpreq_
 
                 // This returns null. The runtime gets no custom control for any ID from this
                 // class.
-                return (oControl as IControl);
+                return oControl;
             }
             catch (Exception oEx)
             {
