@@ -2757,7 +2757,7 @@ namespace preqvwpreq_
                 // with a fixed final argument of "5"; the empty string fills the fourth argument.
                 objIMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception err)
+            catch (Exception)
             { }
         }
 
