@@ -1913,9 +1913,9 @@ namespace preqvwpreq_
         {
             try
             {
-                ISessionManager _oSession = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IMessage objMessage;
-                objMessage = _oSession.GetMessageObject();
+                objMessage = oSessionManager.GetMessageObject();
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception) { }
